@@ -1,0 +1,8 @@
+namespace GarnoNo.Upgrade
+{
+    [System.Serializable]
+    public class UpgradeUserDetail
+    {
+
+    }
+}
